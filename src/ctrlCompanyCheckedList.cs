@@ -9,6 +9,8 @@ namespace PELDEBEX.Client.Entity
 {
     public partial class ctrlCompanyCheckedList : ctrlEntityCheckedList<CompanyItem>
     {
+        private System.ComponentModel.IContainer components;
+
         protected override void Dispose(bool disposing)
         {
             // Checks for null because components is set to null in the constructor.

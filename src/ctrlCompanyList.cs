@@ -1,10 +1,6 @@
 using System.Windows.Forms;
-using PELDEBEX.ServerCluster.BusinessManager.Company;
 using PELDEBEX.ServerCluster.Common;
-using PELDEBEX.Client.Framework.Infrastructure.Helper;
 using PELDEBEX.Client.Framework.Main.BusinessPanel.EventArgs;
-using PELDEBEX.Client.Framework.Main.BusinessPanel.MenuItems;
-using PELDEBEX.ServerCluster.Common.Search;
 using PELDEBEX.Client.Framework.Main.BusinessPanel.PanelSession;
 using System.Collections.Generic;
 using PELDEBEX.Client.Access;
