@@ -26,7 +26,6 @@ namespace PELDEBEX.Client.Entity {
         /// </summary>
         /// <param name="parent"></param>
         /// <param name="options"></param>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ctrlCompanyList(ITabPanel parent, LoadOptionsArgs options)
             : base(parent, options) { }
     }
